@@ -1,0 +1,4 @@
+// Stand-in for the Unity engine: only what src/ uses.
+namespace UnityEngine { public class MonoBehaviour { } }
+namespace UnityEngine.Advertisements { }
+namespace UnityEngine.SocialPlatforms { }
